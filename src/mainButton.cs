@@ -1,6 +1,5 @@
 using UnityEngine;
 
-[System.Serializable]
 public class mainButton : MonoBehaviour {
 
 	// Use this for initialization
